@@ -281,6 +281,126 @@ namespace DrameNo {
             // the user navigates in them.
             WB1.GoHome();
         }
+
+		private void BackBut_Click(System.Object sender, System.EventArgs e) {
+			if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
+				WB1.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
+				WB2.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
+				WB3.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
+				WB4.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
+				WB5.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
+				WB6.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
+				WB7.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
+				WB8.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
+				WB9.GoBack();
+			} else if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
+				WB10.GoBack();
+			}
+		}
+
+		private void FWDBut_Click(System.Object sender, System.EventArgs e) {
+			if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
+				WB1.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
+				WB2.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
+				WB3.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
+				WB4.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
+				WB5.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
+				WB6.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
+				WB7.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
+				WB8.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
+				WB9.GoForward();
+			} else if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
+				WB10.GoForward();
+			}
+		}
+
+		private void StopBut_Click(System.Object sender, System.EventArgs e) {
+			if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
+				WB1.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
+				WB2.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
+				WB3.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
+				WB4.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
+				WB5.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
+				WB6.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
+				WB7.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
+				WB8.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
+				WB9.Stop();
+			} else if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
+				WB10.Stop();
+			}
+		}
+
+		private void RefBut_Click(System.Object sender, System.EventArgs e) {
+			if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
+				WB1.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
+				WB2.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
+				WB3.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
+				WB4.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
+				WB5.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
+				WB6.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
+				WB7.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
+				WB8.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
+				WB9.Refresh();
+			} else if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
+				WB10.Refresh();
+			}
+		}
+
+		private void HomeBut_Click(System.Object sender, System.EventArgs e) {
+			if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
+				WB1.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
+				WB2.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
+				WB3.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
+				WB4.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
+				WB5.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
+				WB6.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
+				WB7.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
+				WB8.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
+				WB9.GoHome();
+			} else if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
+				WB10.GoHome();
+			}
+		}
     }
 
 }
