@@ -7,12 +7,14 @@ using Xunit;
 
 namespace DrameNo.Tests {
     // Opens Form1 as the program does, with Mono's WebBrowser on the engine stand-in
-    // (stubs/mono-webkit, copied beside the tests), and pumps its messages.
+    // (stubs/mono-webkit, copied beside the tests) and stubs/ on PATH, and pumps its messages.
     static class Ui {
         static readonly string Pages = Path.Combine(Path.GetTempPath(), "DrameNo.Tests");
 
         static Ui() {
             Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             Directory.CreateDirectory(Pages);
         }
 
