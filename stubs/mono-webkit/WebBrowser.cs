@@ -88,8 +88,12 @@ namespace Mono.WebKit {
         }
 
         public void Stop() {
-            if (loading != null)
-                loading.Abort();
+            try {
+                if (loading != null)
+                    loading.Abort();
+            } catch (ObjectDisposedException) {
+                // The fetch closed its response as it finished: nothing was left to cancel.
+            }
             loading = null;
         }
 
