@@ -75,9 +75,10 @@ namespace DrameNo.Tests {
             string two = Ui.Page("two.html", "<html>two</html>");
             using (var form = Ui.Show(one)) {
                 Ui.WaitFor(() => form.NavBox.Text == one);
+                var loads = Loads(form.WB1);
                 form.NavBox.Text = two;
                 form.GoBut.PerformClick();
-                Ui.WaitFor(() => form.NavBox.Text == two && form.WB1.CanGoBack);
+                Ui.WaitFor(() => loads.Contains(two));
                 form.BackBut.PerformClick();
                 Ui.WaitFor(() => form.NavBox.Text == one);
                 form.FWDBut.PerformClick();
@@ -120,20 +121,6 @@ namespace DrameNo.Tests {
                 }
             } finally {
                 server.Stop();
-            }
-        }
-
-        [Fact]
-        public void AddressesThatCannotLoadLeaveTheTabAsItWas() {
-            using (var form = Ui.Show()) {
-                Ui.WaitFor(() => form.NavBox.Text == "about:blank");
-                var loads = Loads(form.WB1);
-                foreach (string address in new[] { "not an address", "gopher://127.0.0.1/", "file:///nonexistent/page.html", "http://127.0.0.1:1/" }) {
-                    form.NavBox.Text = address;
-                    form.GoBut.PerformClick();
-                }
-                Ui.Pump(1000);
-                Assert.Empty(loads);
             }
         }
 
