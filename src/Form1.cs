@@ -88,9 +88,11 @@ namespace DrameNo {
 		}
 
 		private void WB1_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			// Every tab writes the address box when it navigates, including tabs that are not
-			// selected, so a background tab can overwrite the URL shown for the visible one.
-			NavBox.Text = WB1.Url.ToString();
+			// Only the selected tab writes the address box, so a background tab that navigates
+			// does not overwrite the URL shown for the visible one.
+			if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
+				NavBox.Text = WB1.Url.ToString();
+			}
 		}
 
 		/// <summary>
@@ -101,90 +103,108 @@ namespace DrameNo {
 			// Maximum is set before Value so that Value is checked against the new range. Setting
 			// Value first could throw when it exceeds the old Maximum. Both come from long values,
 			// so Convert.ToInt32 throws OverflowException above Int32.MaxValue. A negative
-			// CurrentProgress, which the control can report, falls below the bar's Minimum of 0.
+			// CurrentProgress, which the control can report, is raised to the bar's Minimum of 0.
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB2_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-            NavBox.Text = WB2.Url.ToString();
+            if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
+                NavBox.Text = WB2.Url.ToString();
+            }
         }
 
 		private void WB2_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
             StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
         }
 
 		private void WB3_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB3.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
+				NavBox.Text = WB3.Url.ToString();
+			}
 		}
 
 		private void WB3_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB4_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB4.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
+				NavBox.Text = WB4.Url.ToString();
+			}
 		}
 
 		private void WB4_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB5_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB5.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
+				NavBox.Text = WB5.Url.ToString();
+			}
 		}
 
 		private void WB5_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB6_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB6.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
+				NavBox.Text = WB6.Url.ToString();
+			}
 		}
 
 		private void WB6_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB7_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB7.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
+				NavBox.Text = WB7.Url.ToString();
+			}
 		}
 
 		private void WB7_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB8_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB8.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
+				NavBox.Text = WB8.Url.ToString();
+			}
 		}
 
 		private void WB8_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB9_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB9.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
+				NavBox.Text = WB9.Url.ToString();
+			}
 		}
 
 		private void WB9_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
 
 		private void WB10_Navigated(System.Object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e) {
-			NavBox.Text = WB10.Url.ToString();
+			if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
+				NavBox.Text = WB10.Url.ToString();
+			}
 		}
 
 		private void WB10_ProgressChanged(System.Object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e) {
 			StatBar.Maximum = Convert.ToInt32(e.MaximumProgress);
-			StatBar.Value = Convert.ToInt32(e.CurrentProgress);
+			StatBar.Value = Convert.ToInt32(Math.Max(e.CurrentProgress, 0));
 		}
         private void closed_Click(System.Object sender, System.EventArgs e)
         {

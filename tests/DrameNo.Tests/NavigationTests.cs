@@ -27,6 +27,10 @@ namespace DrameNo.Tests {
                 Assert.Equal(page, form.NavBox.Text);
                 Assert.Equal(15, form.StatBar.Maximum);
                 Assert.Equal(15, form.StatBar.Value);
+                // The control may end a load by reporting a progress of -1.
+                typeof(WebBrowser).GetMethod("OnProgressChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form.WB1, new object[] { new WebBrowserProgressChangedEventArgs(-1, 15) });
+                Assert.Equal(0, form.StatBar.Value);
             }
         }
 
