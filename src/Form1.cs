@@ -27,25 +27,25 @@ namespace DrameNo {
 			// Operators.CompareString with false is an ordinal, case-sensitive match. A CurrentTab
 			// matching no branch makes the click do nothing, with no error.
 			if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
-				WB1.Navigate((NavBox.Text));
+				WB1.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
-				WB2.Navigate((NavBox.Text));
+				WB2.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
-				WB3.Navigate((NavBox.Text));
+				WB3.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
-				WB4.Navigate((NavBox.Text));
+				WB4.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
-				WB5.Navigate((NavBox.Text));
+				WB5.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
-				WB6.Navigate((NavBox.Text));
+				WB6.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
-				WB7.Navigate((NavBox.Text));
+				WB7.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
-				WB8.Navigate((NavBox.Text));
+				WB8.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
-				WB9.Navigate((NavBox.Text));
+				WB9.Navigate(NavBox.Text);
 			} else if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
-				WB10.Navigate((NavBox.Text));
+				WB10.Navigate(NavBox.Text);
 			}
 		}
 
@@ -56,25 +56,25 @@ namespace DrameNo {
 				if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
 					// NavBox text goes straight to Navigate as a string. Empty or malformed input
 					// is handled, or thrown, by the WebBrowser control, not checked here.
-					WB1.Navigate((NavBox.Text));
+					WB1.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage2", false) == 0) {
-					WB2.Navigate((NavBox.Text));
+					WB2.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage3", false) == 0) {
-					WB3.Navigate((NavBox.Text));
+					WB3.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage4", false) == 0) {
-					WB4.Navigate((NavBox.Text));
+					WB4.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage5", false) == 0) {
-					WB5.Navigate((NavBox.Text));
+					WB5.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage6", false) == 0) {
-					WB6.Navigate((NavBox.Text));
+					WB6.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage7", false) == 0) {
-					WB7.Navigate((NavBox.Text));
+					WB7.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage8", false) == 0) {
-					WB8.Navigate((NavBox.Text));
+					WB8.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage9", false) == 0) {
-					WB9.Navigate((NavBox.Text));
+					WB9.Navigate(NavBox.Text);
 				} else if (Operators.CompareString(CurrentTab, "TabPage10", false) == 0) {
-					WB10.Navigate((NavBox.Text));
+					WB10.Navigate(NavBox.Text);
 				}
 			}
 
@@ -83,7 +83,7 @@ namespace DrameNo {
 		private void TabControl1_Selected(System.Object sender, System.Windows.Forms.TabControlEventArgs e) {
 			// Uses the page's Name, not its Text, so the branch strings stay tied to designer
 			// names rather than to captions shown to the user.
-			CurrentTab = TabControl1.SelectedTab.Name.ToString();
+			CurrentTab = TabControl1.SelectedTab.Name;
 
 		}
 
