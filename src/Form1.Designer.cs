@@ -481,21 +481,21 @@ namespace DrameNo
 			this.PSetup.Name = "PSetup";
 			this.PSetup.Size = new System.Drawing.Size(143, 22);
 			this.PSetup.Text = "Page Setup";
-			this.PSetup.Click += new System.EventHandler(this.PSetup_Click_1);
+			this.PSetup.Click += new System.EventHandler(this.PSetup_Click);
 			//
 			//PrintPreview
 			//
 			this.PrintPreview.Name = "PrintPreview";
 			this.PrintPreview.Size = new System.Drawing.Size(143, 22);
 			this.PrintPreview.Text = "Print Preview";
-			this.PrintPreview.Click += new System.EventHandler(this.PrintPreview_Click_1);
+			this.PrintPreview.Click += new System.EventHandler(this.PrintPreview_Click);
 			//
 			//PrintD
 			//
 			this.PrintD.Name = "PrintD";
 			this.PrintD.Size = new System.Drawing.Size(143, 22);
 			this.PrintD.Text = "Print";
-			this.PrintD.Click += new System.EventHandler(this.PrintD_Click_1);
+			this.PrintD.Click += new System.EventHandler(this.PrintD_Click);
 			//
 			//Form1
 			//

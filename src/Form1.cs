@@ -210,7 +210,7 @@ namespace DrameNo {
         {
             Close();
         }
-        private void PSetup_Click_1(System.Object sender, System.EventArgs e)
+        private void PSetup_Click(System.Object sender, System.EventArgs e)
         {
 
             // Dialogs act on the browser in the tab named by CurrentTab, which is not necessarily
@@ -237,7 +237,7 @@ namespace DrameNo {
                 WB10.ShowPageSetupDialog();
             }
         }
-        private void PrintPreview_Click_1(System.Object sender, System.EventArgs e)
+        private void PrintPreview_Click(System.Object sender, System.EventArgs e)
         {
 
             if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
@@ -262,7 +262,7 @@ namespace DrameNo {
                 WB10.ShowPrintPreviewDialog();
             }
         }
-        private void PrintD_Click_1(System.Object sender, System.EventArgs e)
+        private void PrintD_Click(System.Object sender, System.EventArgs e)
         {
 
             if (Operators.CompareString(CurrentTab, "TabPage1", false) == 0) {
